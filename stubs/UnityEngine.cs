@@ -1,0 +1,6 @@
+/*
+ * Stand-in for Unity's types.
+ */
+namespace UnityEngine;
+
+public struct Rect;
