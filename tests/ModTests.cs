@@ -18,7 +18,7 @@ public class ModTests
 	}
 
 	[Fact]
-	public void PageClicksUnderTitle()
+	public void PageTitleTranslated()
 	{
 		Assert.Equal("Cleansweep", mod.SettingsCategory());
 	}
