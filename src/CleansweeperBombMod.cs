@@ -19,15 +19,15 @@ public class CleansweeperBombMod : Mod
 
 	public override void DoSettingsWindowContents(Rect inRect)
 	{
-		Listing_Standard listing_Standard = new Listing_Standard();
-		listing_Standard.Begin(inRect);
+		Listing_Standard listing = new Listing_Standard();
+		listing.Begin(inRect);
 		// Each checkbox takes its field by ref, so a click changes the shared settings object at
 		// once, and the damage worker reads that same object.
-		listing_Standard.CheckboxLabeled("CSB_DamageItem".Translate(), ref settings.damageItem, null, 0f, 1f);
-		listing_Standard.CheckboxLabeled("CSB_DamageCorpse".Translate(), ref settings.damageCorpse, null, 0f, 1f);
-		listing_Standard.CheckboxLabeled("CSB_DamageFilth".Translate(), ref settings.damageFilth, null, 0f, 1f);
-		listing_Standard.CheckboxLabeled("CSB_DamageFire".Translate(), ref settings.damageFire, null, 0f, 1f);
-		listing_Standard.End();
+		listing.CheckboxLabeled("CSB_DamageItem".Translate(), ref settings.damageItem, null, 0f, 1f);
+		listing.CheckboxLabeled("CSB_DamageCorpse".Translate(), ref settings.damageCorpse, null, 0f, 1f);
+		listing.CheckboxLabeled("CSB_DamageFilth".Translate(), ref settings.damageFilth, null, 0f, 1f);
+		listing.CheckboxLabeled("CSB_DamageFire".Translate(), ref settings.damageFire, null, 0f, 1f);
+		listing.End();
 		base.DoSettingsWindowContents(inRect);
 	}
 
