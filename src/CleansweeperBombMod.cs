@@ -23,10 +23,10 @@ public class CleansweeperBombMod : Mod
 		listing.Begin(inRect);
 		// Each checkbox takes its field by ref, so a click changes the shared settings object at
 		// once, and the damage worker reads that same object.
-		listing.CheckboxLabeled("CSB_DamageItem".Translate(), ref settings.damageItem, null, 0f, 1f);
-		listing.CheckboxLabeled("CSB_DamageCorpse".Translate(), ref settings.damageCorpse, null, 0f, 1f);
-		listing.CheckboxLabeled("CSB_DamageFilth".Translate(), ref settings.damageFilth, null, 0f, 1f);
-		listing.CheckboxLabeled("CSB_DamageFire".Translate(), ref settings.damageFire, null, 0f, 1f);
+		listing.CheckboxLabeled("CSB_DamageItem".Translate(), ref settings.damageItem);
+		listing.CheckboxLabeled("CSB_DamageCorpse".Translate(), ref settings.damageCorpse);
+		listing.CheckboxLabeled("CSB_DamageFilth".Translate(), ref settings.damageFilth);
+		listing.CheckboxLabeled("CSB_DamageFire".Translate(), ref settings.damageFire);
 		listing.End();
 		base.DoSettingsWindowContents(inRect);
 	}

@@ -82,7 +82,7 @@ public class Listing_Standard
 	{
 	}
 
-	public void CheckboxLabeled(string label, ref bool checkOn, string tooltip, float height, float labelPct)
+	public void CheckboxLabeled(string label, ref bool checkOn)
 	{
 		checkOn ^= clicked.Contains(label);
 		Console.WriteLine((checkOn ? "[x] " : "[ ] ") + label);
