@@ -64,7 +64,9 @@ public static class Scribe_Values
 
 public static class Translator
 {
-	public static string Translate(this string key) => XElement.Load("Languages/English/Keyed/CleansweeperBomb.xml").Element(key)?.Value ?? key;
+	private static readonly XElement keyed = XElement.Load("Languages/English/Keyed/CleansweeperBomb.xml");
+
+	public static string Translate(this string key) => keyed.Element(key)?.Value ?? key;
 }
 
 public static class LoadedModManager
